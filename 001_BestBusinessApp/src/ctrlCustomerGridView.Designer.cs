@@ -31,6 +31,8 @@ namespace BestBusinessApp
             dgvCustomers.TabIndex = 2;
             AutoScaleDimensions = new SizeF(7F, 15F);
             AutoScaleMode = AutoScaleMode.Font;
+            // The font the layout was designed with; net48 would otherwise use a smaller default.
+            Font = new Font("Segoe UI", 9F);
             Controls.Add(dgvCustomers);
             Name = "ctrlCustomerGridView";
             Size = new Size(642, 338);

@@ -73,6 +73,8 @@ namespace BestBusinessApp
             dgvMain.CellDoubleClick += dgvMain_CellDoubleClick;
             AutoScaleDimensions = new SizeF(7F, 15F);
             AutoScaleMode = AutoScaleMode.Font;
+            // The font the layout was designed with; net48 would otherwise use a smaller default.
+            Font = new Font("Segoe UI", 9F);
             Controls.Add(tableLayoutPanel1);
             Name = "ctrlGridView";
             Size = new Size(693, 461);

@@ -25,6 +25,8 @@ namespace BestBusinessApp
             cgvMain.TabIndex = 0;
             AutoScaleDimensions = new SizeF(7F, 15F);
             AutoScaleMode = AutoScaleMode.Font;
+            // The font the layout was designed with; net48 would otherwise use a smaller default.
+            Font = new Font("Segoe UI", 9F);
             Controls.Add(cgvMain);
             Name = "ctrlInvoicesGridView";
             Size = new Size(595, 531);

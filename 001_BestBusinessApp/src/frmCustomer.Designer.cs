@@ -97,6 +97,8 @@ namespace BestBusinessApp
             lblStatus.TabIndex = 8;
             AutoScaleDimensions = new SizeF(7F, 15F);
             AutoScaleMode = AutoScaleMode.Font;
+            // The font the layout was designed with; net48 would otherwise use a smaller default.
+            Font = new Font("Segoe UI", 9F);
             ClientSize = new Size(448, 329);
             Controls.Add(tableLayoutPanel1);
             Icon = (Icon)resources.GetObject("$this.Icon");

@@ -51,7 +51,7 @@ namespace BestBusinessApp
             var customerErrorState = _customerValidator.ValidateCustomer(Customer);
 
             // ValidateCustomer returns bit flags, and each error is tested with a mask.
-            if ((customerErrorState & CustomerValidator.CustomerErrorState.NameAndAddressRequired) != 0)
+            if ((customerErrorState & CustomerValidationErrors.NameAndAddressBlank) != 0)
             {
                 this.lblNameAndAddressError.Visible = true;
                 errs = false;

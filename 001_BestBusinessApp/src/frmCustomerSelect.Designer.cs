@@ -71,6 +71,8 @@ namespace BestBusinessApp
             // 
             AutoScaleDimensions = new SizeF(7F, 15F);
             AutoScaleMode = AutoScaleMode.Font;
+            // The font the layout was designed with; net48 would otherwise use a smaller default.
+            Font = new Font("Segoe UI", 9F);
             ClientSize = new Size(800, 450);
             Controls.Add(tableLayoutPanel1);
             Name = "frmCustomerSelect";

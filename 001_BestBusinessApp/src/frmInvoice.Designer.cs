@@ -271,6 +271,8 @@ namespace BestBusinessApp
             // 
             AutoScaleDimensions = new SizeF(7F, 15F);
             AutoScaleMode = AutoScaleMode.Font;
+            // The font the layout was designed with; net48 would otherwise use a smaller default.
+            Font = new Font("Segoe UI", 9F);
             ClientSize = new Size(800, 591);
             Controls.Add(tlpMain);
             Icon = (Icon)resources.GetObject("$this.Icon");

@@ -56,7 +56,7 @@ namespace BestBusinessApp
                 // This becomes true only if every step above ran without throwing; Save & Print
                 // depends on it.
                 retVal = true;
-                return; }, messageOverrides: "Cannot delete this record when associated invoices exist.");
+                return; }, fKeyMsg: "Cannot delete this record when associated invoices exist.");
             
             return retVal;   
         }

@@ -211,6 +211,8 @@ namespace BestBusinessApp
             // 
             AutoScaleDimensions = new System.Drawing.SizeF(7F, 15F);
             AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            // The font the layout was designed with; net48 would otherwise use a smaller default.
+            Font = new System.Drawing.Font("Segoe UI", 9F);
             ClientSize = new System.Drawing.Size(800, 450);
             Controls.Add(tlpMain);
             Icon = (System.Drawing.Icon)resources.GetObject("$this.Icon");

@@ -330,6 +330,8 @@ partial class frmMain
             // 
             AutoScaleDimensions = new SizeF(7F, 15F);
             AutoScaleMode = AutoScaleMode.Font;
+            // The font the layout was designed with; net48 would otherwise use a smaller default.
+            Font = new Font("Segoe UI", 9F);
             ClientSize = new Size(800, 450);
             Controls.Add(tcMain);
             Icon = (Icon)resources.GetObject("$this.Icon");

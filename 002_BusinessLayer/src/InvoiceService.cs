@@ -65,8 +65,9 @@ namespace BusinessLayer
             invoice.Total = invoiceVM.Total;
             invoice.Customer.Id = invoiceVM.SelectedCustomerId;
             invoice.InvoiceDate = invoiceVM.InvoiceDate;
-            // Line items are appended to whatever the invoice already holds; decimal.Parse throws
-            // on text that does not parse.
+            // The line items are the view model's, once, even when a failed save is retried;
+            // decimal.Parse throws on text that does not parse.
+            invoice.LineItems.Clear();
             foreach (var item in invoiceVM.LineItems)
             {
                 invoice.LineItems.Add(new InvoiceLineItem()

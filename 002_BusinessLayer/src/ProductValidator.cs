@@ -11,6 +11,21 @@ namespace BusinessLayer
     }
     public class ProductValidator
     {
-
+        /// <summary>
+        /// Takes the text as typed, since a price that does not parse never reaches a Product.
+        /// </summary>
+        public ProductValidationErrors ValidateProduct(string name, string price)
+        {
+            ProductValidationErrors result = ProductValidationErrors.None;
+            if (string.IsNullOrWhiteSpace(name))
+            {
+                result |= ProductValidationErrors.NameBlank;
+            }
+            if (!decimal.TryParse(price, out _))
+            {
+                result |= ProductValidationErrors.PriceInvalid;
+            }
+            return result;
+        }
     }
 }

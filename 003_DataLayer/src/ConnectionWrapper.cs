@@ -25,6 +25,8 @@ public class ConnectionWrapper
         using (var conn = new SQLiteConnection("Data Source=" + _dbFileFullPath))
         {
             conn.Open();
+            // SQLite enforces foreign keys only on a connection that turns them on.
+            using (var pragma = new SQLiteCommand("PRAGMA foreign_keys = ON", conn)) pragma.ExecuteNonQuery();
             using (var trans = conn.BeginTransaction())
             {
                 using (var cmd = new SQLiteCommand(conn))
@@ -39,6 +41,8 @@ public class ConnectionWrapper
         using (var conn = new SQLiteConnection("Data Source=" + _dbFileFullPath))
         {
             conn.Open();
+            // SQLite enforces foreign keys only on a connection that turns them on.
+            using (var pragma = new SQLiteCommand("PRAGMA foreign_keys = ON", conn)) pragma.ExecuteNonQuery();
 
             using (var cmd = new SQLiteCommand(conn))
             {

@@ -59,8 +59,7 @@ namespace DataLayer
         }
 
         /// <summary>
-        /// Removing a customer still referenced by an invoice leaves Invoice.CustomerId pointing at
-        /// a missing row unless SQLite foreign key enforcement is turned on for the connection.
+        /// Removing a customer still referenced by an invoice fails with a FOREIGN KEY error.
         /// </summary>
         public void DeleteCustomer(Customer customer)
         {

@@ -64,9 +64,9 @@ namespace DataLayer
                 }
                 catch(Exception ex)
                 {
-                    // The exception is caught and the caller is not told that the insert was
-                    // undone.
+                    // The insert is undone and the caller is told why.
                     trans.Rollback();
+                    throw;
                 }
             });
         }
@@ -235,6 +235,7 @@ WHERE Id in ({idStr})";
                 catch (Exception ex)
                 {
                     trans.Rollback();
+                    throw;
                 }
             });
         }

@@ -1,0 +1,10 @@
+namespace BestBusinessApp;
+
+static class Program
+{
+    [STAThread]
+    static void Main()
+    {
+        Application.Run(new frmMain());
+    }
+}

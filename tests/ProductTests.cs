@@ -1,0 +1,71 @@
+using BestBusinessApp;
+using DataLayer;
+using DataLayer.model;
+using Xunit;
+
+namespace Tests;
+
+public class ProductTests : DbTest
+{
+    /// <summary>
+    /// Types the name and price into frmProduct and clicks Save; returns the form, closed when it
+    /// saved.
+    /// </summary>
+    private static frmProduct save(Product product, string name, string price)
+    {
+        var form = new frmProduct(product, new ProductRepository());
+        form.Show();
+        Find<TextBox>(form, "txtName").Text = name;
+        Find<TextBox>(form, "txtPrice").Text = price;
+        Click(form, "btnSave");
+        return form;
+    }
+
+    [Fact]
+    public void FrmProduct_SavesANewProductAndThenAnEditedOne()
+    {
+        var name = Unique("Widget");
+        Assert.True(save(new Product(), name, "12.50").IsDisposed);
+        var stored = Assert.Single(new ProductRepository().Load(), p => p.Name == name);
+        Assert.Equal(12.50m, stored.Price);
+
+        var edited = Unique("Gadget");
+        Assert.True(save(stored, edited, "7.25").IsDisposed);
+
+        var products = new ProductRepository().Load();
+        var updated = Assert.Single(products, p => p.Name == edited);
+        Assert.Equal((stored.Id, 7.25m), (updated.Id, updated.Price));
+        Assert.DoesNotContain(products, p => p.Name == name);
+    }
+
+    [Fact]
+    public void FrmProduct_BlankNameOrBadPrice_ShowsItsOwnMarkerAndSavesNothing()
+    {
+        var before = Scalar("SELECT COUNT(*) FROM Product");
+
+        using (var form = save(new Product(), " ", "12.50"))
+        {
+            Assert.False(form.IsDisposed);
+            Assert.Equal((true, false), (Find<Label>(form, "lblNameError").Visible, Find<Label>(form, "lblPriceError").Visible));
+        }
+        using (var form = save(new Product(), Unique("Widget"), "twelve"))
+        {
+            Assert.False(form.IsDisposed);
+            Assert.Equal((false, true), (Find<Label>(form, "lblNameError").Visible, Find<Label>(form, "lblPriceError").Visible));
+        }
+
+        Assert.Equal(before, Scalar("SELECT COUNT(*) FROM Product"));
+    }
+
+    [Fact]
+    public void DeleteProduct_UsedByALineItem_IsRefused()
+    {
+        var product = StoreProduct();
+        StoreInvoice(StoreCustomer(), product);
+
+        var ex = Assert.ThrowsAny<Exception>(() => new ProductRepository().Delete(product));
+
+        Assert.Contains("FOREIGN KEY", ex.Message);
+        Assert.Contains(new ProductRepository().Load(), p => p.Id == product.Id);
+    }
+}
