@@ -1,6 +1,7 @@
 using BestBusinessApp;
 using BusinessLayer;
 using DataLayer.model;
+using System.Reflection;
 using ViewModel;
 using Xunit;
 
@@ -80,6 +81,26 @@ public class InvoiceTests : DbTest
         Click(noProduct, "btnAccept");
         Assert.True(Find<Label>(noProduct, "lblProductError").Visible);
         Assert.False(noProduct.IsAccepted);
+    }
+
+    [Fact]
+    public void FrmInvoiceLineItem_ADoubleClickedProductInThePicker_FillsProductAndRate()
+    {
+        var product = StoreProduct();
+        using var form = new frmInvoiceLineItem(new InvoiceLineItemVM(), new InvoiceService());
+        form.Show();
+
+        using (WhileTheNextDialogIsOpen(picker =>
+        {
+            var grid = Find<DataGridView>(picker, "dgvProducts");
+            var row = grid.Rows.Cast<DataGridViewRow>().Single(r => ((Product)r.DataBoundItem).Id == product.Id);
+            grid.CurrentCell = row.Cells[0];
+            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row.Index) });
+        }))
+            Click(form, "btnProductSelect");
+
+        Assert.Equal((product.Name, "12.5"), (Find<TextBox>(form, "txtProduct").Text, Find<TextBox>(form, "txtRate").Text));
     }
 
     [Fact]

@@ -42,27 +42,27 @@ public class MainFormTests : DbTest
     public void CompanyTab_SaveInsertsThenUpdatesTheSameRecord_AndASecondCompanyIsInvalidData()
     {
         Scalar("DELETE FROM Company");
-        var companies = new CompanyRepository();
-        using (var main = new frmMain())
-        {
-            main.Show();
-            Find<TabControl>(main, "tcMain").SelectedTab = Find<TabPage>(main, "tpCompany");
-            var text = Find<TextBox>(main, "txtCompanyNameAndAddress");
-
-            text.Text = "First Ltd";
-            Click(main, "btnSaveCompany");
-            var inserted = Assert.Single(companies.Load());
-            text.Text = "Second Ltd";
-            Click(main, "btnSaveCompany");
-
-            var updated = Assert.Single(companies.Load());
-            Assert.Equal(inserted.Id, updated.Id);
-            Assert.Equal("Second Ltd", updated.NameAndAddress);
-        }
-
-        companies.Insert(new Company { NameAndAddress = "Another Ltd" });
         try
         {
+            var companies = new CompanyRepository();
+            using (var main = new frmMain())
+            {
+                main.Show();
+                Find<TabControl>(main, "tcMain").SelectedTab = Find<TabPage>(main, "tpCompany");
+                var text = Find<TextBox>(main, "txtCompanyNameAndAddress");
+
+                text.Text = "First Ltd";
+                Click(main, "btnSaveCompany");
+                var inserted = Assert.Single(companies.Load());
+                text.Text = "Second Ltd";
+                Click(main, "btnSaveCompany");
+
+                var updated = Assert.Single(companies.Load());
+                Assert.Equal(inserted.Id, updated.Id);
+                Assert.Equal("Second Ltd", updated.NameAndAddress);
+            }
+
+            companies.Insert(new Company { NameAndAddress = "Another Ltd" });
             // Under Mono, Show swallows what Load throws, so the load it calls is called again here.
             using var again = new frmMain();
             again.Show();

@@ -22,11 +22,22 @@ public class ProductTests : DbTest
     }
 
     [Fact]
-    public void FrmProduct_SavesANewProductAndThenAnEditedOne()
+    public void ProductsTab_AddSavesANewProductIntoTheGrid_AndFrmProductSavesItsEdit()
     {
         var name = Unique("Widget");
-        Assert.True(save(new Product(), name, "12.50").IsDisposed);
-        var stored = Assert.Single(new ProductRepository().Load(), p => p.Name == name);
+        using var main = new frmMain();
+        main.Show();
+        Find<TabControl>(main, "tcMain").SelectedTab = Find<TabPage>(main, "tpProducts");
+        var grid = Find<ctrlGridView>(main, "cgvProducts");
+        using (WhileTheNextDialogIsOpen(dialog =>
+        {
+            Find<TextBox>(dialog, "txtName").Text = name;
+            Find<TextBox>(dialog, "txtPrice").Text = "12.50";
+            Click(dialog, "btnSave");
+        }))
+            Click(grid, "btnAdd");
+
+        var stored = Assert.Single((List<Product>)grid.DataSource, p => p.Name == name);
         Assert.Equal(12.50m, stored.Price);
 
         var edited = Unique("Gadget");
