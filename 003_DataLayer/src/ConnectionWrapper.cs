@@ -16,17 +16,23 @@ public class ConnectionWrapper
         _dbFileFullPath = dbFileFullPath;
     }
 
+    private SQLiteConnection openConnection()
+    {
+        var conn = new SQLiteConnection("Data Source=" + _dbFileFullPath);
+        conn.Open();
+        // SQLite enforces foreign keys only on a connection that turns them on.
+        using (var pragma = new SQLiteCommand("PRAGMA foreign_keys = ON", conn)) pragma.ExecuteNonQuery();
+        return conn;
+    }
+
     /// <summary>
     /// The delegate must call Commit itself; a transaction disposed without Commit is rolled back
     /// by SQLite.
     /// </summary>
     public void RunDbFunc(Action<SQLiteConnection, SQLiteCommand, SQLiteTransaction> dbFunc)
     {
-        using (var conn = new SQLiteConnection("Data Source=" + _dbFileFullPath))
+        using (var conn = openConnection())
         {
-            conn.Open();
-            // SQLite enforces foreign keys only on a connection that turns them on.
-            using (var pragma = new SQLiteCommand("PRAGMA foreign_keys = ON", conn)) pragma.ExecuteNonQuery();
             using (var trans = conn.BeginTransaction())
             {
                 using (var cmd = new SQLiteCommand(conn))
@@ -38,12 +44,8 @@ public class ConnectionWrapper
     }
     public void RunDbFunc(Action<SQLiteConnection, SQLiteCommand> dbFunc)
     {
-        using (var conn = new SQLiteConnection("Data Source=" + _dbFileFullPath))
+        using (var conn = openConnection())
         {
-            conn.Open();
-            // SQLite enforces foreign keys only on a connection that turns them on.
-            using (var pragma = new SQLiteCommand("PRAGMA foreign_keys = ON", conn)) pragma.ExecuteNonQuery();
-
             using (var cmd = new SQLiteCommand(conn))
             {
                 dbFunc.Invoke(conn, cmd);
