@@ -84,10 +84,11 @@ public class InvoiceTests : DbTest
     }
 
     [Fact]
-    public void FrmInvoiceLineItem_ADoubleClickedProductInThePicker_FillsProductAndRate()
+    public void FrmInvoiceLineItem_ADoubleClickedProductInThePicker_FillsProductAndRate_AndOnlyAcceptStoresIt()
     {
         var product = StoreProduct();
-        using var form = new frmInvoiceLineItem(new InvoiceLineItemVM(), new InvoiceService());
+        var lineItem = new InvoiceLineItemVM();
+        using var form = new frmInvoiceLineItem(lineItem, new InvoiceService());
         form.Show();
 
         using (WhileTheNextDialogIsOpen(picker =>
@@ -101,10 +102,16 @@ public class InvoiceTests : DbTest
             Click(form, "btnProductSelect");
 
         Assert.Equal((product.Name, "12.5"), (Find<TextBox>(form, "txtProduct").Text, Find<TextBox>(form, "txtRate").Text));
+        // A dialog closed now would leave the line as it was.
+        Assert.Equal(0, lineItem.ProductId);
+
+        Find<TextBox>(form, "txtQuantity").Text = "2";
+        Click(form, "btnAccept");
+        Assert.Equal((product.Id, product.Name, "25.0"), (lineItem.ProductId, lineItem.ProductName, lineItem.Amount));
     }
 
     [Fact]
-    public void FrmInvoice_TotalIsTheSumOfTheAmounts_AndSaveWithoutACustomerIsRefused()
+    public void FrmInvoice_TotalIsTheSumOfTheAmountsAsLinesGo_AndSaveWithoutACustomerIsRefused()
     {
         var product = StoreProduct();
         var before = Scalar("SELECT COUNT(*) FROM Invoice");
@@ -115,6 +122,14 @@ public class InvoiceTests : DbTest
         Assert.False(form.IsDisposed);
         Assert.True(Find<Label>(form, "lblCustomerError").Visible);
         Assert.Equal(before, Scalar("SELECT COUNT(*) FROM Invoice"));
+
+        var grid = Find<DataGridView>(form, "dgvLineItems");
+        grid.Rows[0].Selected = true;
+        Click(form, "btnDeleteLineItem");
+        Assert.Equal("4.25", Find<TextBox>(form, "txtTotal").Text);
+        grid.Rows[0].Selected = true;
+        Click(form, "btnDeleteLineItem");
+        Assert.Equal("0", Find<TextBox>(form, "txtTotal").Text);
     }
 
     [Fact]

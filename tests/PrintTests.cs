@@ -30,7 +30,7 @@ public class PrintTests : DbTest
     }
 
     [Fact]
-    public void PrintView_PutsTheTotalInTheRowAfterTheLastItem()
+    public void PrintView_PutsTheTotalInTheRowAfterTheLastItem_AndCapturesEachPageWhole()
     {
         using var print = new frmInvoicePrint(invoiceWith(33));
         TableLayoutPanelCellPosition? totalAt = null;
@@ -43,5 +43,10 @@ public class PrintTests : DbTest
 
         // The last page holds item 32 alone, in row 1 under the header row.
         Assert.Equal(new TableLayoutPanelCellPosition(4, 2), totalAt);
+        // The screen here is not 1080 pixels high, so each page is scaled: it must still fill its
+        // bitmap to the far corner, which stays transparent where nothing is drawn.
+        var pages = (List<Bitmap>)typeof(frmInvoicePrint).GetField("_bitmaps", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(print);
+        Assert.Equal(2, pages.Count);
+        Assert.All(pages, page => Assert.NotEqual(0, page.GetPixel(page.Width - 1, page.Height - 1).A));
     }
 }

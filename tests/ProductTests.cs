@@ -1,6 +1,7 @@
 using BestBusinessApp;
 using DataLayer;
 using DataLayer.model;
+using System.Globalization;
 using Xunit;
 
 namespace Tests;
@@ -66,6 +67,22 @@ public class ProductTests : DbTest
         }
 
         Assert.Equal(before, Scalar("SELECT COUNT(*) FROM Product"));
+    }
+
+    [Fact]
+    public void ProductPrice_SavedAndLoadedUnderACultureWithADecimalComma_StaysTheSame()
+    {
+        var culture = Thread.CurrentThread.CurrentCulture;
+        Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+        try
+        {
+            // Stored and loaded back by the repository, under that culture.
+            Assert.Equal(12.5m, StoreProduct().Price);
+        }
+        finally
+        {
+            Thread.CurrentThread.CurrentCulture = culture;
+        }
     }
 
     [Fact]

@@ -78,12 +78,12 @@ namespace BestBusinessApp
 
         private void showInvoiceForm(InvoiceVM invoiceVM)
         {
-            var invoiceForm = new frmInvoice(invoiceVM, _invoiceService);
+            using var invoiceForm = new frmInvoice(invoiceVM, _invoiceService);
 
             // This reloads the grid after every close, whether the dialog saved or not.
             invoiceForm.FormClosed += new FormClosedEventHandler(frmInvoice_FormClosed);
             // This blocks until the dialog closes. FormClosed runs first, so the grid is already
-            // reloaded when this returns.
+            // reloaded when this returns; a dialog is not disposed by closing, so using does it.
             invoiceForm.ShowDialog();
         }
 

@@ -27,6 +27,8 @@ namespace BestBusinessApp
             {
                 dgvLineItems.DataSource = _invoice.LineItems;
             }
+            // An unbound grid raises no DataBindingComplete, so the total is refreshed here.
+            else dgvLineItems_DataBindingComplete(dgvLineItems, null);
         }
 
         private void btnSave_Click(object sender, EventArgs e)
@@ -83,14 +85,14 @@ namespace BestBusinessApp
         {
             DataGridView? dgvLineItemsClicked = dgvLineItems;
             if (dgvLineItemsClicked == null || dgvLineItemsClicked.SelectedRows.Count == 0) return;
-            frmInvoiceLineItem dlgLineItem = new frmInvoiceLineItem(dgvLineItemsClicked.SelectedRows[0].DataBoundItem as InvoiceLineItemVM, _invoiceService);
+            using frmInvoiceLineItem dlgLineItem = new frmInvoiceLineItem(dgvLineItemsClicked.SelectedRows[0].DataBoundItem as InvoiceLineItemVM, _invoiceService);
             dlgLineItem.FormClosed += frmInvoiceLineItem_FormClosed;
             dlgLineItem.ShowDialog();
         }
 
         private void btnCustomerSelect_Click(object sender, EventArgs e)
         {
-            frmCustomerSelect customerSelect = new frmCustomerSelect();
+            using frmCustomerSelect customerSelect = new frmCustomerSelect();
             customerSelect.FormClosed += frmCustomerSelect_FormClosed;
             customerSelect.ShowDialog();
         }
@@ -109,7 +111,7 @@ namespace BestBusinessApp
 
         private void btnAddLineItem_Click(object sender, EventArgs e)
         {
-            frmInvoiceLineItem dlgLineItem = new frmInvoiceLineItem(new InvoiceLineItemVM(), _invoiceService);
+            using frmInvoiceLineItem dlgLineItem = new frmInvoiceLineItem(new InvoiceLineItemVM(), _invoiceService);
             dlgLineItem.FormClosed += frmInvoiceLineItem_FormClosed;
             dlgLineItem.ShowDialog();
         }
@@ -151,7 +153,7 @@ namespace BestBusinessApp
         {
             // Nothing is printed when the save is refused or does not complete.
             if (!saveInvoice()) return;
-            frmInvoicePrint dlgPrint = new frmInvoicePrint(_invoice);
+            using frmInvoicePrint dlgPrint = new frmInvoicePrint(_invoice);
             dlgPrint.ShowDialog();
         }
         private void CaptureScreen()
@@ -171,10 +173,12 @@ namespace BestBusinessApp
 
         private void btnPrint_Click(object sender, EventArgs e)
         {
-            Graphics myGraphics = pnlInvoice.CreateGraphics();
+            using Graphics myGraphics = pnlInvoice.CreateGraphics();
             Size s = pnlInvoice.ClientSize;
+            // The previous capture is replaced, so it is released first.
+            _bitmap?.Dispose();
             _bitmap = new Bitmap(s.Width, s.Height, myGraphics);
-            Graphics memoryGraphics = Graphics.FromImage(_bitmap);
+            using Graphics memoryGraphics = Graphics.FromImage(_bitmap);
             
             // pnlInvoice.Location is relative to tlpMain, which sits at the client origin, so
             // converting through the form gives the panel's screen corner.

@@ -16,10 +16,15 @@ namespace BestBusinessApp
         public bool IsAccepted { get; private set; }
         ProductRepository _productRepository;
         InvoiceService _invoiceService;
+        /// <summary>
+        /// The chosen product's Id; it reaches the view model only on Accept, like the other fields.
+        /// </summary>
+        int _productId;
         public frmInvoiceLineItem(InvoiceLineItemVM invoiceLineItemVM, InvoiceService invoiceService)
         {
             InitializeComponent();
             InvoiceLineItemVM = invoiceLineItemVM;
+            _productId = invoiceLineItemVM.ProductId;
             _invoiceService = invoiceService;
             _productRepository = new ProductRepository();
         }
@@ -40,8 +45,8 @@ namespace BestBusinessApp
             {
                 return;
             }
-            // The view model is written only after the input checks pass; ProductId was already
-            // set by the picker.
+            // The view model is written only after the input checks pass.
+            InvoiceLineItemVM.ProductId = _productId;
             InvoiceLineItemVM.Rate = txtRate.Text;
             InvoiceLineItemVM.Quantity = txtQuantity.Text;
             InvoiceLineItemVM.Amount = txtAmount.Text;
@@ -56,7 +61,7 @@ namespace BestBusinessApp
 
         private void btnProductSelect_Click(object sender, EventArgs e)
         {
-            frmProductSelect frm = new frmProductSelect(_productRepository.Load());
+            using frmProductSelect frm = new frmProductSelect(_productRepository.Load());
             frm.FormClosed += frmProductSelect_FormClosed;
             frm.ShowDialog();
         }
@@ -71,8 +76,8 @@ namespace BestBusinessApp
             }
             Product product = frm.SelectedProduct;
             decimal rate = product.Price;
-            // ProductId must be set before validate() below, or the product check fails.
-            InvoiceLineItemVM.ProductId = product.Id;
+            // _productId must be set before validate() below, or the product check fails.
+            _productId = product.Id;
             txtProduct.Text = product.Name;
             txtRate.Text = rate.ToString();
             if (validate())
@@ -87,7 +92,7 @@ namespace BestBusinessApp
         {
             bool ret = true;
             // ProductId 0 means no product has been chosen.
-            if (InvoiceLineItemVM.ProductId == 0)
+            if (_productId == 0)
             {
                 ret = false;
                 lblProductError.Visible = true;

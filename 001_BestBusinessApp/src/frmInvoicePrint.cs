@@ -285,7 +285,13 @@ namespace BestBusinessApp
 		private void buildLineItemsGrid(List<InvoiceLineItemPrintViewGridRow> lineItems, int startI, int endI)
 		{
 			// The same grid is reused for every page, so its previous rows and styles are cleared
-			// first.
+			// first. Clear() disposes nothing, so the old labels, and the header labels' own fonts,
+			// are disposed here.
+			foreach (Control control in tlpLineItems.Controls.Cast<Control>().ToList())
+			{
+				if (control.Font != tlpLineItems.Font) control.Font.Dispose();
+				control.Dispose();
+			}
 			tlpLineItems.Controls.Clear();
 			tlpLineItems.ColumnStyles.Clear();
 			tlpLineItems.RowStyles.Clear();
@@ -345,11 +351,10 @@ namespace BestBusinessApp
 		    // Create a bitmap at the target resolution.
 		    Size resolution = new Size((int)(panel.Width * screenScale), (int)(panel.Height * screenScale));
 		
-		    // Create a bitmap for the entire content.
-		    Bitmap bitmap = new Bitmap(resolution.Width, resolution.Height);
-
-		    // Capture the panel content.
-		    panel.DrawToBitmap(bitmap, new Rectangle(Point.Empty, resolution));
+		    // DrawToBitmap does not scale, so the panel is captured at its own size and the
+		    // capture is then scaled to the target resolution.
+		    using Bitmap content = CaptureScrollablePanel(panel);
+		    Bitmap bitmap = new Bitmap(content, resolution);
 
 		    return bitmap;
 		}

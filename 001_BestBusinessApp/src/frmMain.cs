@@ -103,7 +103,7 @@ namespace BestBusinessApp
         private void cgvProducts_btnAdd_OnClick(object? sender, EventArgs e) 
         {
        
-            var frm = new frmProduct(new Product(), _productRepository);
+            using var frm = new frmProduct(new Product(), _productRepository);
             // The list reloads on every close of the dialog, whether the product was saved or
             // cancelled.
             frm.FormClosed += frmProduct_FormClosed; 
@@ -118,7 +118,7 @@ namespace BestBusinessApp
 
         private void btnAddCustomer_Click(object sender, EventArgs e)
         {
-            var frm = new frmCustomer(new DataLayer.model.Customer(), _customerRepository);
+            using var frm = new frmCustomer(new DataLayer.model.Customer(), _customerRepository);
             frm.FormClosed += frmCustomer_FormClosed;
 
             frm.ShowDialog();
@@ -164,7 +164,7 @@ namespace BestBusinessApp
                 return;
             }
 
-            var frm = new frmProduct((Product)dgv.SelectedRows[0].DataBoundItem, _productRepository);
+            using var frm = new frmProduct((Product)dgv.SelectedRows[0].DataBoundItem, _productRepository);
             frm.FormClosed += frmProduct_FormClosed;
             frm.ShowDialog();
         }
@@ -177,7 +177,7 @@ namespace BestBusinessApp
                 return;
             }
 
-            var frm = new frmCustomer((DataLayer.model.Customer)dgvCustomers.SelectedRows[0].DataBoundItem, _customerRepository);
+            using var frm = new frmCustomer((DataLayer.model.Customer)dgvCustomers.SelectedRows[0].DataBoundItem, _customerRepository);
             frm.FormClosed += frmCustomer_FormClosed;
             frm.ShowDialog();
         }

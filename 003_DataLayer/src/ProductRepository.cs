@@ -2,6 +2,7 @@ using DataLayer.model;
 using System;
 using System.Collections.Generic;
 using System.Data.SQLite;
+using System.Globalization;
 using System.Text;
 
 namespace DataLayer
@@ -22,8 +23,8 @@ namespace DataLayer
 
         public override void Insert(Product obj)
         {
-            // The decimal Price is passed directly, so the provider decides how it is written into
-            // the TEXT column, while parseDbRow reads it back with Decimal.Parse.
+            // The decimal Price is passed directly, so the provider writes it into the TEXT column
+            // with a dot, as parseDbRow reads it back, whatever the machine's culture.
             ExecuteNonQuery("INSERT INTO Product(Name, Price) VALUES(@name, @price)",
                     new()
                     {
@@ -57,7 +58,7 @@ namespace DataLayer
             {
                 Id = reader.GetInt32(0),
                 Name = reader.GetString(1),
-                Price = Decimal.Parse(reader.GetString(2))
+                Price = Decimal.Parse(reader.GetString(2), CultureInfo.InvariantCulture)
             };
 
             return retVal;
