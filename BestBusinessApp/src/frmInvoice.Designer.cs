@@ -46,7 +46,7 @@ namespace BestBusinessApp
             tlpMain = new TableLayoutPanel();
             flpToolbar = new FlowLayoutPanel();
             btnSave = new Button();
-            btnPrintPreview = new Button();
+            btnSaveAndPrint = new Button();
             lblStatus = new Label();
             printDocument1 = new System.Drawing.Printing.PrintDocument();
             printPreviewDialog1 = new PrintPreviewDialog();
@@ -218,7 +218,7 @@ namespace BestBusinessApp
             // flpToolbar
             // 
             flpToolbar.Controls.Add(btnSave);
-            flpToolbar.Controls.Add(btnPrintPreview);
+            flpToolbar.Controls.Add(btnSaveAndPrint);
             flpToolbar.Dock = DockStyle.Fill;
             flpToolbar.Location = new Point(3, 3);
             flpToolbar.Name = "flpToolbar";
@@ -235,15 +235,15 @@ namespace BestBusinessApp
             btnSave.UseVisualStyleBackColor = true;
             btnSave.Click += btnSave_Click;
             // 
-            // btnPrintPreview
+            // btnSaveAndPrint
             // 
-            btnPrintPreview.Location = new Point(84, 3);
-            btnPrintPreview.Name = "btnPrintPreview";
-            btnPrintPreview.Size = new Size(110, 23);
-            btnPrintPreview.TabIndex = 1;
-            btnPrintPreview.Text = "Save && Print...";
-            btnPrintPreview.UseVisualStyleBackColor = true;
-            btnPrintPreview.Click += btnSaveAndPrint_Click;
+            btnSaveAndPrint.Location = new Point(84, 3);
+            btnSaveAndPrint.Name = "btnSaveAndPrint";
+            btnSaveAndPrint.Size = new Size(110, 23);
+            btnSaveAndPrint.TabIndex = 1;
+            btnSaveAndPrint.Text = "Save && Print...";
+            btnSaveAndPrint.UseVisualStyleBackColor = true;
+            btnSaveAndPrint.Click += btnSaveAndPrint_Click;
             // 
             // lblStatus
             // 
@@ -308,7 +308,7 @@ namespace BestBusinessApp
         private Label lblCustomerError;
         private DateTimePicker dtpInvoiceDate;
         private Label lblInvoiceDate;
-        private Button btnPrintPreview;
+        private Button btnSaveAndPrint;
         private System.Drawing.Printing.PrintDocument printDocument1;
         private PrintPreviewDialog printPreviewDialog1;
     }

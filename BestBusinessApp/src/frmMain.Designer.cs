@@ -337,7 +337,7 @@ partial class frmMain
             Icon = (Icon)resources.GetObject("$this.Icon");
             Name = "frmMain";
             Text = "BBA v1.0.0.2";
-            Load += Form1_Load;
+            Load += frmMain_Load;
             tcMain.ResumeLayout(false);
             tpCustomize.ResumeLayout(false);
             pnlMain.ResumeLayout(false);

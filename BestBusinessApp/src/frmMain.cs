@@ -58,7 +58,7 @@ namespace BestBusinessApp
         /// The database is initialised before the repositories are created and anything is loaded.
         /// The repository fields stay null until this runs.
         /// </summary>
-        private void Form1_Load(object sender, EventArgs e)
+        private void frmMain_Load(object sender, EventArgs e)
         {
 
             DBInitializer dbInitializer = new DBInitializer();
