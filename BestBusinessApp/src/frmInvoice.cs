@@ -83,9 +83,8 @@ namespace BestBusinessApp
         
         private void dgvLineItems_CellDoubleClick(object? sender, DataGridViewCellEventArgs e)
         {
-            DataGridView? dgvLineItemsClicked = dgvLineItems;
-            if (dgvLineItemsClicked == null || dgvLineItemsClicked.SelectedRows.Count == 0) return;
-            using frmInvoiceLineItem dlgLineItem = new frmInvoiceLineItem(dgvLineItemsClicked.SelectedRows[0].DataBoundItem as InvoiceLineItemVM, _invoiceService);
+            if (dgvLineItems.SelectedRows.Count == 0) return;
+            using frmInvoiceLineItem dlgLineItem = new frmInvoiceLineItem(dgvLineItems.SelectedRows[0].DataBoundItem as InvoiceLineItemVM, _invoiceService);
             dlgLineItem.FormClosed += frmInvoiceLineItem_FormClosed;
             dlgLineItem.ShowDialog();
         }

@@ -101,8 +101,7 @@ namespace BestBusinessApp
             {
                 lblProductError.Visible = false;
             }
-            decimal qty = 0;
-            if (decimal.TryParse(txtQuantity.Text, out qty))
+            if (decimal.TryParse(txtQuantity.Text, out _))
             {
                 lblQuantityError.Visible = false;
             }

@@ -184,7 +184,7 @@ namespace BestBusinessApp
 
         private void btnSaveCompany_Click(object sender, EventArgs e)
         {
-            ExceptionWrapper.ErrorHandler("Unable to save", () => {
+            ExceptionWrapper.ErrorHandler(Constants.ERR_CANNOT_SAVE, () => {
 
                 _company.NameAndAddress = txtCompanyNameAndAddress.Text;
                 // Id 0 marks a company not yet stored. After inserting, it is reloaded so _company
