@@ -133,6 +133,23 @@ public class InvoiceTests : DbTest
     }
 
     [Fact]
+    public void FrmInvoice_ALineEditedByDoubleClickBeforeTheFirstSave_StaysOneLine()
+    {
+        var invoice = new InvoiceVM { LineItems = { line(StoreProduct(), "10.50") } };
+        using var form = new frmInvoice(invoice, new InvoiceService());
+        form.Show();
+        var grid = Find<DataGridView>(form, "dgvLineItems");
+        grid.Rows[0].Selected = true;
+
+        using (WhileTheNextDialogIsOpen(dialog => Click(dialog, "btnAccept")))
+            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, 0) });
+
+        Assert.Single(invoice.LineItems);
+        Assert.Equal("10.50", Find<TextBox>(form, "txtTotal").Text);
+    }
+
+    [Fact]
     public void FrmInvoice_SavedInvoiceLoadsBack_ThenEditedLinesUpdateRemovedOnesGoAndNewOnesAreInsertedOnce()
     {
         var customer = StoreCustomer();

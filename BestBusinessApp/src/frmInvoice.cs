@@ -120,8 +120,9 @@ namespace BestBusinessApp
             frmInvoiceLineItem? senderForm = sender as frmInvoiceLineItem;
             if (senderForm == null || !senderForm.IsAccepted) { return; }
             InvoiceLineItemVM liVM = senderForm.InvoiceLineItemVM;
-            // Only items with Id 0 are appended. For other items, only the rebind below runs.
-            if (liVM.Id == 0)
+            // Only a new item is appended. An edited one is in the list already, saved or not, so
+            // only the rebind below runs.
+            if (!_invoice.LineItems.Contains(liVM))
             {
                 _invoice.LineItems.Add(liVM);
             }
