@@ -22,6 +22,13 @@ public class InvoiceTests : DbTest
         return service;
     }
 
+    /// <summary>
+    /// A user's double-click on a row: the grid raises CellDoubleClick to its handlers.
+    /// </summary>
+    private static void doubleClick(DataGridView grid, int rowIndex) =>
+        typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+            .Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, rowIndex) });
+
     private static frmInvoice clickSave(InvoiceVM invoice, InvoiceService service)
     {
         var form = new frmInvoice(invoice, service);
@@ -96,8 +103,7 @@ public class InvoiceTests : DbTest
             var grid = Find<DataGridView>(picker, "dgvProducts");
             var row = grid.Rows.Cast<DataGridViewRow>().Single(r => ((Product)r.DataBoundItem).Id == product.Id);
             grid.CurrentCell = row.Cells[0];
-            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row.Index) });
+            doubleClick(grid, row.Index);
         }))
             Click(form, "btnProductSelect");
 
@@ -142,8 +148,7 @@ public class InvoiceTests : DbTest
         grid.Rows[0].Selected = true;
 
         using (WhileTheNextDialogIsOpen(dialog => Click(dialog, "btnAccept")))
-            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, 0) });
+            doubleClick(grid, 0);
 
         Assert.Single(invoice.LineItems);
         Assert.Equal("10.50", Find<TextBox>(form, "txtTotal").Text);
